@@ -57,9 +57,9 @@ namespace MELMENEX.toolB.ProductDatabase
 					// The initializer order is the order callers see; the declared size 3 must
 					// equal the entry count or the code does not compile.
 					products = new Product[3] {
-						PrLst_Inaktiv_Actor.Create(),
-						PrLst_MultiChannel_4.Create(),
-						PrLst_MultiChannel_6.Create()								
+						Product_Disabled.Create(),
+						PrLst_MultiChannel_4_101.Create(),
+						PrLst_MultiChannel_6_101.Create()								
 					};
 				}
 				return products;
