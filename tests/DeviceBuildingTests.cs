@@ -59,10 +59,11 @@ public class DeviceBuildingTests
 	[InlineData("REGHighPower2", "Text_UniversalDimmaktor1fachREG Pr_BAUB_6197_1_101 1 Text_Dimmaktor_mit_Werterhalt")]
 	public void CatalogueReachesEachDevice(string key, string catalogue)
 	{
-		Assert.Equal(catalogue, string.Join(" | ", Starter(key).Products.Select(entry => entry.TextKey + (entry.Disable ? "!" : "")
+		Product[] entries = Starter(key).Products;
+		Assert.Equal(catalogue, string.Join(" | ", entries.Select(entry => entry.TextKey + (entry.Disable ? "!" : "")
 			+ string.Concat(entry.ProductList.Select(device => $" {device.GetType().Name} {device.Channels.Length} "
 				+ string.Join(",", device.Channels.SelectMany(c => c.Applications).Select(a => a.TextKey).Distinct()))))));
-		Assert.All(Starter(key).Products.SelectMany(entry => entry.ProductList).SelectMany(device => device.Channels),
+		Assert.All(entries.SelectMany(entry => entry.ProductList).SelectMany(device => device.Channels),
 			channel => Assert.Equal(Array.IndexOf(channel.Product.Channels, channel) + 1, channel.Number));
 	}
 
