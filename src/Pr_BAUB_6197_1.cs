@@ -293,7 +293,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					base.Initialize(1, 100);
 					// With factor 2.55, the values 1 and 100 correspond to 2.55 and 255 (100 ×
 					// 2.55), the largest byte value.
-					base.Factor = (float) 2.55;
+					base.Factor = 2.55f;
 				}
 
 				static public Var_Einschalthelligkeit Create()

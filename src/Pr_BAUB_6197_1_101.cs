@@ -86,8 +86,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				// The product reference must be set before Exists is read, since the dependent
 				// getters reach their siblings through Product.Parameters.
 				Product = product;
-				base.Initialize(2, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 3, (byte)0, 2, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_PowerMode.Create(), 0, true, 0, "Text_Betriebsart", null);
-				base.ParameterTypeExtension = (MELMENEX.toolB.PDBEnums.ParameterTypeExtension)2;
+				base.Initialize(2, MELMENEX.toolB.PDBEnums.AddressAttribute.APPLICATION, 1, 3, 0, 2, MELMENEX.toolB.PDBEnums.ParameterType.PB_COMBOBOX, Var_PowerMode.Create(), 0, true, 0, "Text_Betriebsart", null);
+				base.ParameterTypeExtension = MELMENEX.toolB.PDBEnums.ParameterTypeExtension.OtGeneric;
 			}
 			public static Par_PowerMode Create(MELMENEX.toolB.ProductData.Product product)
 			{
@@ -119,8 +119,8 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Par_TogglePowerMode(MELMENEX.toolB.ProductData.Product product) : base()
 			{
 				Product = product;
-				base.Initialize(2, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 16, (byte)4, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_TogglePowerMode.Create(), 0, true, 0, "Text_TimeoutfuerdieVorortbedienung", null);
-				base.ParameterTypeExtension = (MELMENEX.toolB.PDBEnums.ParameterTypeExtension)2;
+				base.Initialize(2, MELMENEX.toolB.PDBEnums.AddressAttribute.APPLICATION, 1, 16, 4, 0, MELMENEX.toolB.PDBEnums.ParameterType.PB_COMBOBOX, Var_TogglePowerMode.Create(), 0, true, 0, "Text_TimeoutfuerdieVorortbedienung", null);
+				base.ParameterTypeExtension = MELMENEX.toolB.PDBEnums.ParameterTypeExtension.OtGeneric;
 			}
 			public static Par_TogglePowerMode Create(MELMENEX.toolB.ProductData.Product product)
 			{
@@ -161,12 +161,12 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Par_VorortTimeout(MELMENEX.toolB.ProductData.Product product) : base()
 			{
 				Product = product;
-				base.Initialize(3, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 2, 255, (byte)8, 60000, (MELMENEX.toolB.PDBEnums.ParameterType)7, Var_VorortTimeout.Create(), 0, true, 0, "Text_ZeitfuerdasTimeoutnacheinerVorortbedienungmin", null);
+				base.Initialize(3, MELMENEX.toolB.PDBEnums.AddressAttribute.APPLICATION, 2, 255, 8, 60000, MELMENEX.toolB.PDBEnums.ParameterType.MELMENEX_FREE_TIMER, Var_VorortTimeout.Create(), 0, true, 0, "Text_ZeitfuerdasTimeoutnacheinerVorortbedienungmin", null);
 				// Factor and Range come from the Global_Var_Factor and Global_Var_Range creators
 				// rather than being set for this parameter alone.
 				base.Factor = Global_Var_Factor.Create();
 				base.Range = Global_Var_Range.Create();
-				base.ParameterTypeExtension = (MELMENEX.toolB.PDBEnums.ParameterTypeExtension)2;
+				base.ParameterTypeExtension = MELMENEX.toolB.PDBEnums.ParameterTypeExtension.OtGeneric;
 			}
 			public static Par_VorortTimeout Create(MELMENEX.toolB.ProductData.Product product)
 			{
@@ -206,8 +206,8 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Par_SwitchOnMode(MELMENEX.toolB.ProductData.Product product) : base()
 			{
 				Product = product;
-				base.Initialize(2, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 12, (byte)2, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_SwitchOnMode.Create(), 0, true, 0, "Text_EinschalthelligkeitfuerVorortbedienung", null);
-				base.ParameterTypeExtension = (MELMENEX.toolB.PDBEnums.ParameterTypeExtension)2;
+				base.Initialize(2, MELMENEX.toolB.PDBEnums.AddressAttribute.APPLICATION, 1, 12, 2, 0, MELMENEX.toolB.PDBEnums.ParameterType.PB_COMBOBOX, Var_SwitchOnMode.Create(), 0, true, 0, "Text_EinschalthelligkeitfuerVorortbedienung", null);
+				base.ParameterTypeExtension = MELMENEX.toolB.PDBEnums.ParameterTypeExtension.OtGeneric;
 			}
 			public static Par_SwitchOnMode Create(MELMENEX.toolB.ProductData.Product product)
 			{
@@ -251,8 +251,8 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Par_Einschalthelligkeit(MELMENEX.toolB.ProductData.Product product) : base()
 			{
 				Product = product;
-				base.Initialize(5, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 255, (byte)0, 1, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_Einschalthelligkeit.Create(), 0, true, 0, "Text_WertProzentfuerVorortbedienung", null);
-				base.ParameterTypeExtension = (MELMENEX.toolB.PDBEnums.ParameterTypeExtension)2;
+				base.Initialize(5, MELMENEX.toolB.PDBEnums.AddressAttribute.APPLICATION, 1, 255, 0, 1, MELMENEX.toolB.PDBEnums.ParameterType.PB_INT, Var_Einschalthelligkeit.Create(), 0, true, 0, "Text_WertProzentfuerVorortbedienung", null);
+				base.ParameterTypeExtension = MELMENEX.toolB.PDBEnums.ParameterTypeExtension.OtGeneric;
 			}
 			public static Par_Einschalthelligkeit Create(MELMENEX.toolB.ProductData.Product product)
 			{
@@ -294,8 +294,8 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Par_GruppenMode(MELMENEX.toolB.ProductData.Product product) : base()
 			{
 				Product = product;
-				base.Initialize(2, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 64, (byte)6, 1, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_GruppenMode.Create(), 0, false, 0, "Text_Gruppenbildung", null);
-				base.ParameterTypeExtension = (MELMENEX.toolB.PDBEnums.ParameterTypeExtension)2;
+				base.Initialize(2, MELMENEX.toolB.PDBEnums.AddressAttribute.APPLICATION, 1, 64, 6, 1, MELMENEX.toolB.PDBEnums.ParameterType.PB_COMBOBOX, Var_GruppenMode.Create(), 0, false, 0, "Text_Gruppenbildung", null);
+				base.ParameterTypeExtension = MELMENEX.toolB.PDBEnums.ParameterTypeExtension.OtGeneric;
 			}
 			public static Par_GruppenMode Create(MELMENEX.toolB.ProductData.Product product)
 			{
@@ -326,8 +326,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				Product = product;
 				// Shares the "Text_Betriebsart" text key with Par_PowerMode, so the two can only
 				// be told apart by ParameterIndex, not by their text.
-				base.Initialize(7, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 192, (byte)6, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_BtrWahl1.Create(), 0, true, 0, "Text_Betriebsart", null);
-				base.ParameterTypeExtension = (MELMENEX.toolB.PDBEnums.ParameterTypeExtension)2;
+				base.Initialize(7, MELMENEX.toolB.PDBEnums.AddressAttribute.APPLICATION, 1, 192, 6, 0, MELMENEX.toolB.PDBEnums.ParameterType.PB_COMBOBOX, Var_BtrWahl1.Create(), 0, true, 0, "Text_Betriebsart", null);
+				base.ParameterTypeExtension = MELMENEX.toolB.PDBEnums.ParameterTypeExtension.OtGeneric;
 			}
 			public static Par_BtrWahl1 Create(MELMENEX.toolB.ProductData.Product product)
 			{
@@ -377,7 +377,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Channel_1(MELMENEX.toolB.ProductData.Product product) : base()
 			{
 				Product = product;
-				base.Initialize(1, null, true, (byte)1, "Text_Dimmgruppe", null);
+				base.Initialize(1, null, true, 1, "Text_Dimmgruppe", null);
 			}
 			public static Channel_1 Create(MELMENEX.toolB.ProductData.Product product)
 			{
@@ -408,7 +408,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// replace it before it is returned.
 					byte[] newArray = ByteConverter.BinHexFromText("0019020000FF04010000000000");
 					base.ApplyDeviceConfigurationParameters(ref newArray);
-					return (byte[])newArray;
+					return newArray;
 				}
 			}
 		}

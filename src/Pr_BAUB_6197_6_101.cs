@@ -49,7 +49,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Channel_Dimmgruppe(MELMENEX.toolB.ProductData.Product product, int number) : base()
 			{
 				Product = product;
-				base.Initialize(number, null, true, (byte)1, "Text_Dimmgruppe", null);
+				base.Initialize(number, null, true, 1, "Text_Dimmgruppe", null);
 			}
 			public static Channel_Dimmgruppe Create(MELMENEX.toolB.ProductData.Product product, int number)
 			{

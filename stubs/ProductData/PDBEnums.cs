@@ -1,7 +1,6 @@
 /*
  * Stand-in for the enumerations of the configuration tool's product-data library, which is not to
- * be had here: only the members that the product database names, with the values that its casts
- * fix.
+ * be had here: only the members that the product database names.
  */
 namespace MELMENEX.toolB.PDBEnums
 {
