@@ -2,11 +2,10 @@
  * Describes a one-channel dimmer product with seven parameters and one channel whose default
  * configuration bytes are built on each read. Parameters and Channels are created on first read
  * and cached in inherited fields, and every parameter and the channel keep a reference to the
- * product. Most parameters decide Exists by reading other parameters at fixed positions in
- * Parameters. The array order, the ParameterIndex enum and those hard-coded indexes must therefore
- * stay in step. Par_PowerMode controls Par_TogglePowerMode and Par_SwitchOnMode, which in turn
- * control Par_VorortTimeout and Par_Einschalthelligkeit, and Par_GruppenMode controls
- * Par_BtrWahl1.
+ * product. Most parameters decide Exists by reading other parameters in Parameters by their
+ * ParameterIndex, so the array order and that enum must stay in step. Par_PowerMode controls
+ * Par_TogglePowerMode and Par_SwitchOnMode, which in turn control Par_VorortTimeout and
+ * Par_Einschalthelligkeit, and Par_GruppenMode controls Par_BtrWahl1.
  */
 using System;
 using MELMENEX.toolB.ProductData;
@@ -38,8 +37,8 @@ namespace MELMENEX.toolB.ProductDatabase
 			return product;
 		}
 		/// <summary>
-		/// Member order must equal the array order in Parameters; the Exists overrides use
-		/// positions 0, 1, 3 and 5 directly rather than these names.
+		/// Member order must equal the array order in Parameters, which the Exists overrides index
+		/// by these names.
 		/// </summary>
 		public enum ParameterIndex
 		{
@@ -150,7 +149,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
 					// True only when Par_PowerMode exists and its value is 2; because of the &&,
 					// the value is not converted when the parameter does not exist.
-					if ( Product.Parameters[0].Exists && Convert.ToInt64(Product.Parameters[0].ParameterValue) == 2 ) return true;
+					if ( Product.Parameters[(int)ParameterIndex.Par_PowerMode].Exists && Convert.ToInt64(Product.Parameters[(int)ParameterIndex.Par_PowerMode].ParameterValue) == 2 ) return true;
 					return false;
 				}
 			}
@@ -198,7 +197,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Depends on Par_TogglePowerMode, which itself needs Par_PowerMode at 2, so
 					// this parameter exists only for Par_PowerMode 2 together with
 					// Par_TogglePowerMode 1.
-					if ( Product.Parameters[1].Exists && Convert.ToInt64(Product.Parameters[1].ParameterValue) == 1 ) return true;
+					if ( Product.Parameters[(int)ParameterIndex.Par_TogglePowerMode].Exists && Convert.ToInt64(Product.Parameters[(int)ParameterIndex.Par_TogglePowerMode].ParameterValue) == 1 ) return true;
 					return false;
 				}
 			}
@@ -238,7 +237,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
 					// Because && binds tighter than ||, this reads as (exists and value 0) or
 					// (exists and value 2), so Par_PowerMode at 1 hides the parameter.
-					if (Product.Parameters[0].Exists && Convert.ToInt64(Product.Parameters[0].ParameterValue) == 0 || Product.Parameters[0].Exists && Convert.ToInt64(Product.Parameters[0].ParameterValue) == 2 ) return true;
+					if (Product.Parameters[(int)ParameterIndex.Par_PowerMode].Exists && Convert.ToInt64(Product.Parameters[(int)ParameterIndex.Par_PowerMode].ParameterValue) == 0 || Product.Parameters[(int)ParameterIndex.Par_PowerMode].Exists && Convert.ToInt64(Product.Parameters[(int)ParameterIndex.Par_PowerMode].ParameterValue) == 2 ) return true;
 					return false;
 				}
 			}
@@ -281,7 +280,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
 					// Shown only when Par_SwitchOnMode exists with value 1, so it also needs
 					// Par_PowerMode to be 0 or 2.
-					if ( Product.Parameters[3].Exists && Convert.ToInt64(Product.Parameters[3].ParameterValue) == 1 ) return true;
+					if ( Product.Parameters[(int)ParameterIndex.Par_SwitchOnMode].Exists && Convert.ToInt64(Product.Parameters[(int)ParameterIndex.Par_SwitchOnMode].ParameterValue) == 1 ) return true;
 					return false;
 				}
 			}
@@ -358,7 +357,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 
 					// Exists only when Par_GruppenMode exists and equals 1.
-					if ( Product.Parameters[5].Exists && Convert.ToInt64(Product.Parameters[5].ParameterValue) == 1 ) return true;
+					if ( Product.Parameters[(int)ParameterIndex.Par_GruppenMode].Exists && Convert.ToInt64(Product.Parameters[(int)ParameterIndex.Par_GruppenMode].ParameterValue) == 1 ) return true;
 					return false;
 				}
 			}
