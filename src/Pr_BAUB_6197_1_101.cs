@@ -126,7 +126,6 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				return new Par_TogglePowerMode(product);
 			}
-			//#exists#
 			public override bool Exists
 			{
 				get
@@ -185,7 +184,6 @@ namespace MELMENEX.toolB.ProductDatabase
 				}
 			}
 
-			//#exists#
 			public override bool Exists
 			{
 				get
@@ -230,7 +228,6 @@ namespace MELMENEX.toolB.ProductDatabase
 				}
 			}
 
-			//#exists#
 			public override bool Exists
 			{
 				get
@@ -274,7 +271,6 @@ namespace MELMENEX.toolB.ProductDatabase
 				}
 			}
 
-			//#exists#
 			public override bool Exists
 			{
 				get
@@ -354,7 +350,6 @@ namespace MELMENEX.toolB.ProductDatabase
 				}
 			}
 
-			//#exists#
 			public override bool Exists
 			{
 				get

@@ -6,7 +6,6 @@
  */
 using MELMENEX.toolB.ProductData;
 using MELMENEX.toolB.PDBEnums;
-using MELMENEX.toolB.ProductDatabase;
 
 namespace MELMENEX.toolB.ProductDatabase
 {
